@@ -112,7 +112,7 @@ namespace Microsoft.Xml.Schema.Linq {
         }
 
         public void Add(T item) {
-            this.Insert(this.Count, item);
+            this.container.Untyped.Add(this.Write(item));
         }
 
         public void Insert(int index, T item) {
