@@ -101,7 +101,7 @@ namespace facebook.Schema {
                 }
                 // Parses with the built-in xs:boolean datatype, whose lexical forms are "true",
                 // "false", "1" and "0". For example, list="1" yields true.
-                return new System.Nullable<bool>(global::Microsoft.Xml.Schema.Linq.XTypedServices.ParseValue<bool>(((global::System.Xml.Linq.XAttribute)attr), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype));
+                return new System.Nullable<bool>(global::Microsoft.Xml.Schema.Linq.XTypedServices.ParseValue<bool>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype));
             }
             set {
                 // Writes through SetAttribute with the same xs:boolean datatype the getter parses
@@ -324,7 +324,7 @@ namespace facebook.Schema {
                     return default(System.Nullable<bool>);
                 }
                 // Converts the attribute text with xs:boolean, so "0" and "false" both give false.
-                return new System.Nullable<bool>(global::Microsoft.Xml.Schema.Linq.XTypedServices.ParseValue<bool>(((global::System.Xml.Linq.XAttribute)attr), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype));
+                return new System.Nullable<bool>(global::Microsoft.Xml.Schema.Linq.XTypedServices.ParseValue<bool>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype));
             }
             set {
                 // Stores the flag using the same boolean datatype the getter reads with.
@@ -510,7 +510,7 @@ namespace facebook.Schema {
                 if ((attr == null)) {
                     return default(System.Nullable<bool>);
                 }
-                return new System.Nullable<bool>(global::Microsoft.Xml.Schema.Linq.XTypedServices.ParseValue<bool>(((global::System.Xml.Linq.XAttribute)attr), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype));
+                return new System.Nullable<bool>(global::Microsoft.Xml.Schema.Linq.XTypedServices.ParseValue<bool>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype));
             }
             set {
                 // Writes the list flag with the boolean datatype.
@@ -695,7 +695,7 @@ namespace facebook.Schema {
                     return default(System.Nullable<bool>);
                 }
                 // Uses xs:boolean text forms, so "true" or "1" gives true.
-                return new System.Nullable<bool>(global::Microsoft.Xml.Schema.Linq.XTypedServices.ParseValue<bool>(((global::System.Xml.Linq.XAttribute)attr), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype));
+                return new System.Nullable<bool>(global::Microsoft.Xml.Schema.Linq.XTypedServices.ParseValue<bool>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype));
             }
             set {
                 base.SetAttribute(global::System.Xml.Linq.XName.Get("list", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
@@ -871,7 +871,7 @@ namespace facebook.Schema {
                 if ((attr == null)) {
                     return default(System.Nullable<bool>);
                 }
-                return new System.Nullable<bool>(global::Microsoft.Xml.Schema.Linq.XTypedServices.ParseValue<bool>(((global::System.Xml.Linq.XAttribute)attr), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype));
+                return new System.Nullable<bool>(global::Microsoft.Xml.Schema.Linq.XTypedServices.ParseValue<bool>(attr, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype));
             }
             set {
                 // Sets the flag with the xs:boolean datatype.
