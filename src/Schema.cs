@@ -200,8 +200,7 @@ namespace facebook.Schema {
             // Example: "<r>a\tb</r>" becomes "<r>a b</r>", and a trailing "\r\n" becomes two
             // spaces.
             for (int i = 1; (i < charArray.Length); i = (i + 1)) {
-                int c = ((int)(charArray[i]));
-                if ((c <= 31)) {
+                if ((charArray[i] <= 31)) {
                     charArray[i] = ' ';
                 }
             }
@@ -404,8 +403,7 @@ namespace facebook.Schema {
             // onward, each code at or below 31 becomes a space. For example, "<x>\n</x>" becomes
             // "<x> </x>".
             for (int i = 1; (i < charArray.Length); i = (i + 1)) {
-                int c = ((int)(charArray[i]));
-                if ((c <= 31)) {
+                if ((charArray[i] <= 31)) {
                     charArray[i] = ' ';
                 }
             }
@@ -584,8 +582,7 @@ namespace facebook.Schema {
             // Replaces control characters after the first position with spaces, exactly as the
             // other Parse methods do. For example, "<a>\r\n</a>" becomes "<a>  </a>".
             for (int i = 1; (i < charArray.Length); i = (i + 1)) {
-                int c = ((int)(charArray[i]));
-                if ((c <= 31)) {
+                if ((charArray[i] <= 31)) {
                     charArray[i] = ' ';
                 }
             }
@@ -768,8 +765,7 @@ namespace facebook.Schema {
             // Turns every character after the first with code 0 to 31 into a space. For example,
             // "<c>\n<e>4</e></c>" becomes "<c> <e>4</e></c>", and the int inside is unaffected.
             for (int i = 1; (i < charArray.Length); i = (i + 1)) {
-                int c = ((int)(charArray[i]));
-                if ((c <= 31)) {
+                if ((charArray[i] <= 31)) {
                     charArray[i] = ' ';
                 }
             }
@@ -947,8 +943,7 @@ namespace facebook.Schema {
             // Replaces control characters after index 0 with spaces. For example, "<r>\t</r>"
             // becomes "<r> </r>".
             for (int i = 1; (i < charArray.Length); i = (i + 1)) {
-                int c = ((int)(charArray[i]));
-                if ((c <= 31)) {
+                if ((charArray[i] <= 31)) {
                     charArray[i] = ' ';
                 }
             }
